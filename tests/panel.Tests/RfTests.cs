@@ -21,8 +21,7 @@ namespace panel.Tests
 
         static Form1 StartOn(Line line)
         {
-            Form1 form = Ui.Start();
-            Ui.Get<ComboBox>(form, "comboBoxCOM").SelectedItem = line.Port;
+            Form1 form = Ui.Start(line);
             Ui.Get<TabControl>(form, "tabControl1").SelectedTab = Ui.Get<TabPage>(form, "tabPage6");
             return form;
         }

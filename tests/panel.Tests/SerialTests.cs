@@ -6,19 +6,12 @@ namespace panel.Tests
 {
     public class SerialTests
     {
-        static Form1 StartOn(Line line)
-        {
-            Form1 form = Ui.Start();
-            Ui.Get<ComboBox>(form, "comboBoxCOM").SelectedItem = line.Port;
-            return form;
-        }
-
         [Fact]
         public void WhatGrabarSendsLeerReadsBackWithThePanelsVersion()
         {
             using (Line line = Line.Panel("/dev/ttyS91"))
             {
-                using (Form1 form = StartOn(line))
+                using (Form1 form = Ui.Start(line))
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Ui.Get<TextBox[]>(form, "phonebookNum")[0].Text = "+5491122";
@@ -26,7 +19,7 @@ namespace panel.Tests
                     Ui.Fire(Ui.Get<Button>(form, "buttonWriteConfig"), "OnClick");
                     Assert.Equal(new[] { "¿Desea sobrescribir la configuración actual?", "GRABACIÓN COMPLETA" }, dialogs.Messages);
                 }
-                using (Form1 form = StartOn(line))
+                using (Form1 form = Ui.Start(line))
                 using (Dialogs dialogs = new Dialogs())
                 {
                     Ui.Fire(Ui.Get<Button>(form, "buttonReadConfig"), "OnClick");

@@ -29,6 +29,14 @@ namespace panel.Tests
             return form;
         }
 
+        /// <summary>Starts the program with the line's port picked in the COM list.</summary>
+        public static Form1 Start(Line line)
+        {
+            Form1 form = Start();
+            Get<ComboBox>(form, "comboBoxCOM").SelectedItem = line.Port;
+            return form;
+        }
+
         public static T Get<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, Any).GetValue(o);
