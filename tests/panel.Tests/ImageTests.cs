@@ -92,17 +92,20 @@ namespace panel.Tests
             Assert.Equal("+5491111", Ui.Get<TextBox[,]>(form, "panicZonesPhonebookNums")[2, 0].Text);
         }
 
-        static string Export(byte[] image)
+        /// <summary>
+        /// Exports through the menu item, the save dialog answered with a new file's path typed
+        /// into its name box and its save button pressed; returns the path the dialog gave.
+        /// </summary>
+        static string ExportThroughTheMenu(Form1 form)
         {
-            string path = Path.GetTempFileName();
-            using (BinaryWriter bw = new BinaryWriter(new FileStream(path, FileMode.Create)))
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            using (new Dialogs(true, dialog =>
             {
-                bw.Write(new byte[] { 5, 11 });
-                bw.Write((UInt32)8008);
-                bw.Write(image);
-                bw.Write("\r\n\r\nMIRILIX Tango 5.11\r\n\r\nwww.panelvendor.example".ToCharArray());
-            }
-            return path;
+                dialog.ActiveControl.Text = path;
+                ((Button)dialog.AcceptButton).PerformClick();
+            }))
+                Ui.Get<ToolStripMenuItem>(form, "exportarConfiguracionToolStripMenuItem").PerformClick();
+            return Ui.Get<SaveFileDialog>(form, "saveFileDialog").FileName;
         }
 
         [Fact]
@@ -123,13 +126,38 @@ namespace panel.Tests
         }
 
         [Fact]
+        public void ExportWritesTheVersionTheLengthTheImageAndTheTrailer()
+        {
+            string path;
+            byte[] image;
+            using (Form1 form = Ui.Start())
+            {
+                Fill(form);
+                image = (byte[])Ui.Call(form, "saveControls");
+                path = ExportThroughTheMenu(form);
+            }
+            byte[] file = File.ReadAllBytes(path);
+            Assert.Equal(new byte[] { 5, 11, 0x48, 0x1f, 0, 0 }, file.Take(6));
+            Assert.Equal(image, file.Skip(6).Take(8008));
+            Assert.EndsWith("www.panelvendor.example", System.Text.Encoding.UTF8.GetString(file, 8014, file.Length - 8014));
+            using (Form1 form = Ui.Start())
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Ui.Call(form, "getConfigFromFile", path);
+                AssertFilled(form);
+                Assert.Empty(dialogs.Messages);
+            }
+            File.Delete(path);
+        }
+
+        [Fact]
         public void AnExportedFileDroppedOnTheWindowIsImported()
         {
             string path;
             using (Form1 form = Ui.Start())
             {
                 Fill(form);
-                path = Export((byte[])Ui.Call(form, "saveControls"));
+                path = ExportThroughTheMenu(form);
             }
             using (Form1 form = Ui.Start())
             using (Dialogs dialogs = new Dialogs())
@@ -143,15 +171,35 @@ namespace panel.Tests
         }
 
         [Fact]
+        public void AcercaDeShowsTheVersionAndTheWebAddressAndItsButtonClosesIt()
+        {
+            using (Form1 form = Ui.Start())
+            {
+                Acercade about = null;
+                string[] lines = null;
+                using (new Dialogs(true, dialog =>
+                {
+                    about = (Acercade)dialog;
+                    lines = dialog.Controls.OfType<Label>().Select(label => label.Text).ToArray();
+                    dialog.AcceptButton.PerformClick();
+                }))
+                    Ui.Get<ToolStripMenuItem>(form, "acercaDeToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { "Panel de Configuración 5.11.0", "www.panelvendor.example" }, lines);
+                Assert.False(about.Visible);
+            }
+        }
+
+        [Fact]
         public void ForeignFilesAndImagesAreRefusedAndChangeNothing()
         {
             byte[] image;
+            string good;
             using (Form1 form = Ui.Start())
             {
                 Fill(form);
                 image = (byte[])Ui.Call(form, "saveControls");
+                good = ExportThroughTheMenu(form);
             }
-            string good = Export(image);
             byte[] file = File.ReadAllBytes(good);
             string foreign = Path.GetTempFileName(), truncated = Path.GetTempFileName();
             file[1] = 12;
@@ -164,7 +212,7 @@ namespace panel.Tests
             {
                 Ui.Call(form, "getConfigFromFile", foreign);
                 Ui.Call(form, "getConfigFromFile", truncated);
-                Ui.Call(form, "getConfigFromFile", "/nonexistent/config.mirilix");
+                Ui.Call(form, "getConfigFromFile", "/nonexistent/config");
                 Assert.False((bool)Ui.Call(form, "loadControls", Enumerable.Repeat((byte)0xff, 8008).ToArray()));
                 Assert.False((bool)Ui.Call(form, "loadControls", image.Take(8000).ToArray()));
                 Assert.Equal(new[] { "ARCHIVO NO COMPATIBLE", "ARCHIVO NO COMPATIBLE", "NO SE PUDO LEER EL ARCHIVO", "CONFIGURACIÓN NO COMPATIBLE", "CONFIGURACIÓN NO COMPATIBLE" },
