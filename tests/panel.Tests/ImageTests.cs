@@ -192,12 +192,10 @@ namespace panel.Tests
         [Fact]
         public void ForeignFilesAndImagesAreRefusedAndChangeNothing()
         {
-            byte[] image;
             string good;
             using (Form1 form = Ui.Start())
             {
                 Fill(form);
-                image = (byte[])Ui.Call(form, "saveControls");
                 good = ExportThroughTheMenu(form);
             }
             byte[] file = File.ReadAllBytes(good);
@@ -214,7 +212,7 @@ namespace panel.Tests
                 Ui.Call(form, "getConfigFromFile", truncated);
                 Ui.Call(form, "getConfigFromFile", "/nonexistent/config");
                 Assert.False((bool)Ui.Call(form, "loadControls", Enumerable.Repeat((byte)0xff, 8008).ToArray()));
-                Assert.False((bool)Ui.Call(form, "loadControls", image.Take(8000).ToArray()));
+                Assert.False((bool)Ui.Call(form, "loadControls", file.Skip(6).Take(8000).ToArray()));
                 Assert.Equal(new[] { "ARCHIVO NO COMPATIBLE", "ARCHIVO NO COMPATIBLE", "NO SE PUDO LEER EL ARCHIVO", "CONFIGURACIÓN NO COMPATIBLE", "CONFIGURACIÓN NO COMPATIBLE" },
                     dialogs.Messages);
                 Assert.Equal("", Ui.Get<TextBox[]>(form, "phonebookNum")[0].Text);
