@@ -21,6 +21,7 @@ namespace panel
 			{
 				// Create the Software key in case doesn't exist
 				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\MIRILIX Tango");
+				key.Close();
 				// The key is created just above, so GetValue finds it and returns the "C:\\"
 				// default when the value is absent instead of null. Creating a key under
 				// LocalMachine needs write access there; without it the call throws and the catch

@@ -42,7 +42,7 @@ namespace panel
                 textBox.Text = min.ToString();
                 textBox.Select(0, textBox.Text.Length);
 	        }
-	        else if (Convert.ToInt64(textBox.Text) > max)
+	        else if (!Int64.TryParse(textBox.Text, out long value) || value > max)
 	        {
                 textBox.Text = max.ToString();
                 textBox.Select(textBox.Text.Length, 0);
@@ -364,7 +364,7 @@ namespace panel
             {
                 serialPort.Open();
             }
-            catch (IOException){
+            catch (Exception exception) when (exception is IOException || exception is UnauthorizedAccessException){
                 MessageBox.Show(this, "\n           NO SE PUDO ABRIR EL COM SELECCIONADO          \n");
                 return false;
             }
@@ -464,7 +464,15 @@ namespace panel
                 serialPort.Write(dataToSend, 0, dataToSend.Length);
                 // One byte, with a 3 s timeout, is awaited as the acknowledgement. Its value is
                 // not checked.
-                serialPort.ReadByte();
+                try
+                {
+                    serialPort.ReadByte();
+                }
+                catch (TimeoutException){
+                    serialPort.Close();
+                    MessageBox.Show(this, "\n           EL EQUIPO NO RESPONDE           \n");
+                    return;
+                }
                 serialPort.Close();
                 MessageBox.Show(this, "\n          GRABACIÓN COMPLETA          \n");
             }

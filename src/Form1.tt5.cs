@@ -19,6 +19,7 @@ namespace panel
             // 
             // comboBoxButton3DurationUnit
             // 
+            this.comboBoxButton3DurationUnit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxButton3DurationUnit.Items.AddRange(new object[] {
             "Segundos",
             "Minutos",

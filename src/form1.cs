@@ -1143,6 +1143,8 @@ namespace panel {
             this.textBoxPowerZoneSMS0.Name = "textBoxPowerZoneSMS0";
             this.textBoxPowerZoneSMS0.Size = new System.Drawing.Size(243, 57);
             this.textBoxPowerZoneSMS0.TabIndex = 1;
+            this.textBoxPowerZoneSMS0.TextChanged += new System.EventHandler(this.onlyANSITextChanged);
+            this.textBoxPowerZoneSMS0.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyANSI);
             //
             // textBoxPowerZoneSMS1
             //
@@ -1152,6 +1154,8 @@ namespace panel {
             this.textBoxPowerZoneSMS1.Name = "textBoxPowerZoneSMS1";
             this.textBoxPowerZoneSMS1.Size = new System.Drawing.Size(243, 57);
             this.textBoxPowerZoneSMS1.TabIndex = 0;
+            this.textBoxPowerZoneSMS1.TextChanged += new System.EventHandler(this.onlyANSITextChanged);
+            this.textBoxPowerZoneSMS1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyANSI);
             //
             // groupBox9
             //

@@ -32,6 +32,19 @@ namespace panel.Tests
         }
 
         [Fact]
+        public void GrabarWithNoAnswerToTheImageSaysSoAndClosesThePort()
+        {
+            using (Line line = Line.Peer("/dev/ttyS96", "head -c1 >/dev/null; printf '\\003\\005\\013\\001'; cat >/dev/null"))
+            using (Form1 form = Ui.Start(line))
+            using (Dialogs dialogs = new Dialogs())
+            {
+                Ui.Fire(Ui.Get<Button>(form, "buttonWriteConfig"), "OnClick");
+                Assert.Equal(new[] { "¿Desea sobrescribir la configuración actual?", "EL EQUIPO NO RESPONDE" }, dialogs.Messages);
+                Assert.False(Ui.Get<System.IO.Ports.SerialPort>(form, "serialPort").IsOpen);
+            }
+        }
+
+        [Fact]
         public void APortLinkedAfterTheStartAppearsWhenTheListDropsDown()
         {
             using (Form1 form = Ui.Start())
@@ -49,7 +62,7 @@ namespace panel.Tests
         [Fact]
         public void CheckVersionRefusesNoPortAWrongAnswerAnotherVersionAndSilence()
         {
-            string[] peers = { "head -c1 >/dev/null; printf '\\\\002\\\\000\\\\000'; sleep 60", "head -c1 >/dev/null; printf '\\\\003\\\\005\\\\014\\\\001'; sleep 60", "sleep 60" };
+            string[] peers = { "head -c1 >/dev/null; printf '\\002\\000\\000'; sleep 60", "head -c1 >/dev/null; printf '\\003\\005\\014\\001'; sleep 60", "sleep 60" };
             using (Form1 form = Ui.Start())
             using (Dialogs dialogs = new Dialogs())
             {

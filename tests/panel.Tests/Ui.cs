@@ -145,9 +145,12 @@ namespace panel.Tests
             return new Line(port, start);
         }
 
+        /// <summary>The command goes to sh in a file, so that socat's own quoting leaves it whole.</summary>
         public static Line Peer(string port, string shellCommand)
         {
-            return new Line(port, new ProcessStartInfo("socat", "pty,link=" + port + ",raw,echo=0,ignoreeof \"SYSTEM:" + shellCommand + "\""));
+            string script = Path.GetTempFileName();
+            File.WriteAllText(script, shellCommand);
+            return new Line(port, new ProcessStartInfo("socat", "pty,link=" + port + ",raw,echo=0,ignoreeof \"EXEC:sh " + script + "\""));
         }
 
         public void Dispose()
