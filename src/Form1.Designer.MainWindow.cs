@@ -11,9 +11,10 @@ namespace panel
     public partial class Form1 : Form
     {
         /// <summary>
+        /// Lays out buttons 1 to 3's times, the Leer and Grabar bar, the file dialogs and the window.
         /// Resumes layout of every container and the form, so it must run last.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeMainWindow()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             // 

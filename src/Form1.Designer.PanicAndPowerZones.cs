@@ -8,9 +8,10 @@ namespace panel {
     public partial class Form1 : Form {
 
         /// <summary>
-        /// Power tab: SMS0 holds the power-cut text, SMS1 the power-return text.
+        /// Lays out wireless zones 6 to 8, the panic zone tabs and the power tab. Power tab: SMS0
+        /// holds the power-cut text, SMS1 the power-return text.
         /// </summary>
-        private void InitializeComponentPart3() {
+        private void InitializePanicAndPowerZones() {
             //
             // label56
             //

@@ -11,19 +11,11 @@ namespace panel
     public partial class Form1 : Form
     {
 
-        //****************************************************************
-        //
-        //  Funciones utilizadas
-        //
-        //****************************************************************
-
-
-        //****************************************************************
-        //
-        //  InitializeComponentPart4(void)
-        //
-        //****************************************************************
-        private void InitializeComponentPart4()
+        /// <summary>
+        /// Lays out the rest of the power zone, the partition tabs, the RF tabs, the debug tab that
+        /// Form1_Load removes, and the VARIOS tab up to button 4's time.
+        /// </summary>
+        private void InitializePartitionsRfAndOutputs()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.textBoxPowerZonePulseWidth.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);

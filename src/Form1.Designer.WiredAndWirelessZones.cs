@@ -5,7 +5,7 @@ namespace panel
         /// <summary>
         /// Builds wired zone 2–4 and wireless zone tabs; SMS boxes cap at 20 characters.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeWiredAndWirelessZones()
         {
             // 
             // panelWiredZone1Phonebook

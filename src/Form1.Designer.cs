@@ -27,7 +27,8 @@ namespace panel
 
         /// <summary>
         /// Creates every control, lays out the menu, the phonebook tab and wired zone 1, then hands
-        /// on to InitializeComponentPart2 to Part5; Part5 resumes the layouts, so it runs last.
+        /// on to the other Initialize* methods in the order of the tabs; InitializeMainWindow
+        /// resumes the layouts, so it runs last.
         /// </summary>
         private void InitializeComponent()
         {
@@ -935,10 +936,10 @@ namespace panel
             this.groupBoxWiredZone1TriggerMode.TabIndex = 2;
             this.groupBoxWiredZone1TriggerMode.TabStop = false;
             this.groupBoxWiredZone1TriggerMode.Text = "MODO DE DISPARO";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeWiredAndWirelessZones();
+            InitializePanicAndPowerZones();
+            InitializePartitionsRfAndOutputs();
+            InitializeMainWindow();
         }
 
         private System.Windows.Forms.Button button1;
