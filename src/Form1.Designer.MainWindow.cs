@@ -41,16 +41,16 @@ namespace panel
             this.label45.Text = "Al usar el pulsador 4 el relé 4 se apaga en";
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // comboBoxButton2Duration
+            // textBoxButton2Duration
             // 
-            this.comboBoxButton2Duration.Location = new System.Drawing.Point(216, 58);
-            this.comboBoxButton2Duration.MinimumSize = new System.Drawing.Size(4, 21);
-            this.comboBoxButton2Duration.Name = "comboBoxButton2Duration";
-            this.comboBoxButton2Duration.Size = new System.Drawing.Size(39, 20);
-            this.comboBoxButton2Duration.TabIndex = 9;
-            this.comboBoxButton2Duration.Text = "0";
-            this.comboBoxButton2Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
-            this.comboBoxButton2Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
+            this.textBoxButton2Duration.Location = new System.Drawing.Point(216, 58);
+            this.textBoxButton2Duration.MinimumSize = new System.Drawing.Size(4, 21);
+            this.textBoxButton2Duration.Name = "textBoxButton2Duration";
+            this.textBoxButton2Duration.Size = new System.Drawing.Size(39, 20);
+            this.textBoxButton2Duration.TabIndex = 9;
+            this.textBoxButton2Duration.Text = "0";
+            this.textBoxButton2Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
+            this.textBoxButton2Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
             // 
             // comboBoxButton2DurationUnit
             // 
@@ -76,16 +76,16 @@ namespace panel
             this.label47.Text = "Al usar el pulsador 2 el relé 2 se apaga en";
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // comboBoxButton3Duration
+            // textBoxButton3Duration
             // 
-            this.comboBoxButton3Duration.Location = new System.Drawing.Point(216, 88);
-            this.comboBoxButton3Duration.MinimumSize = new System.Drawing.Size(4, 21);
-            this.comboBoxButton3Duration.Name = "comboBoxButton3Duration";
-            this.comboBoxButton3Duration.Size = new System.Drawing.Size(39, 20);
-            this.comboBoxButton3Duration.TabIndex = 11;
-            this.comboBoxButton3Duration.Text = "0";
-            this.comboBoxButton3Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
-            this.comboBoxButton3Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
+            this.textBoxButton3Duration.Location = new System.Drawing.Point(216, 88);
+            this.textBoxButton3Duration.MinimumSize = new System.Drawing.Size(4, 21);
+            this.textBoxButton3Duration.Name = "textBoxButton3Duration";
+            this.textBoxButton3Duration.Size = new System.Drawing.Size(39, 20);
+            this.textBoxButton3Duration.TabIndex = 11;
+            this.textBoxButton3Duration.Text = "0";
+            this.textBoxButton3Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
+            this.textBoxButton3Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
             // 
             // comboBoxButton1DurationUnit
             // 
@@ -111,16 +111,16 @@ namespace panel
             this.label49.Text = "Al usar el pulsador 3 el relé 3 se apaga en";
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // comboBoxButton1Duration
+            // textBoxButton1Duration
             // 
-            this.comboBoxButton1Duration.Location = new System.Drawing.Point(216, 28);
-            this.comboBoxButton1Duration.MinimumSize = new System.Drawing.Size(4, 21);
-            this.comboBoxButton1Duration.Name = "comboBoxButton1Duration";
-            this.comboBoxButton1Duration.Size = new System.Drawing.Size(39, 20);
-            this.comboBoxButton1Duration.TabIndex = 7;
-            this.comboBoxButton1Duration.Text = "0";
-            this.comboBoxButton1Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
-            this.comboBoxButton1Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
+            this.textBoxButton1Duration.Location = new System.Drawing.Point(216, 28);
+            this.textBoxButton1Duration.MinimumSize = new System.Drawing.Size(4, 21);
+            this.textBoxButton1Duration.Name = "textBoxButton1Duration";
+            this.textBoxButton1Duration.Size = new System.Drawing.Size(39, 20);
+            this.textBoxButton1Duration.TabIndex = 7;
+            this.textBoxButton1Duration.Text = "0";
+            this.textBoxButton1Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
+            this.textBoxButton1Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
             // 
             // label51
             // 

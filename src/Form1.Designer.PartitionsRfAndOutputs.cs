@@ -1158,16 +1158,16 @@ namespace panel
             // 
             this.groupBox8.Controls.Add(this.comboBoxButton4DurationUnit);
             this.groupBox8.Controls.Add(this.label111);
-            this.groupBox8.Controls.Add(this.comboBoxButton4Duration);
+            this.groupBox8.Controls.Add(this.textBoxButton4Duration);
             this.groupBox8.Controls.Add(this.comboBoxButton3DurationUnit);
             this.groupBox8.Controls.Add(this.label45);
-            this.groupBox8.Controls.Add(this.comboBoxButton2Duration);
+            this.groupBox8.Controls.Add(this.textBoxButton2Duration);
             this.groupBox8.Controls.Add(this.comboBoxButton2DurationUnit);
             this.groupBox8.Controls.Add(this.label47);
-            this.groupBox8.Controls.Add(this.comboBoxButton3Duration);
+            this.groupBox8.Controls.Add(this.textBoxButton3Duration);
             this.groupBox8.Controls.Add(this.comboBoxButton1DurationUnit);
             this.groupBox8.Controls.Add(this.label49);
-            this.groupBox8.Controls.Add(this.comboBoxButton1Duration);
+            this.groupBox8.Controls.Add(this.textBoxButton1Duration);
             this.groupBox8.Controls.Add(this.label51);
             this.groupBox8.Location = new System.Drawing.Point(3, 158);
             this.groupBox8.Name = "groupBox8";
@@ -1198,16 +1198,16 @@ namespace panel
             this.label111.TabIndex = 37;
             this.label111.Text = "(Con 0 segundos no se apaga)";
             // 
-            // comboBoxButton4Duration
+            // textBoxButton4Duration
             // 
-            this.comboBoxButton4Duration.Location = new System.Drawing.Point(216, 118);
-            this.comboBoxButton4Duration.MinimumSize = new System.Drawing.Size(4, 21);
-            this.comboBoxButton4Duration.Name = "comboBoxButton4Duration";
-            this.comboBoxButton4Duration.Size = new System.Drawing.Size(39, 20);
-            this.comboBoxButton4Duration.TabIndex = 13;
-            this.comboBoxButton4Duration.Text = "0";
-            this.comboBoxButton4Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
-            this.comboBoxButton4Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
+            this.textBoxButton4Duration.Location = new System.Drawing.Point(216, 118);
+            this.textBoxButton4Duration.MinimumSize = new System.Drawing.Size(4, 21);
+            this.textBoxButton4Duration.Name = "textBoxButton4Duration";
+            this.textBoxButton4Duration.Size = new System.Drawing.Size(39, 20);
+            this.textBoxButton4Duration.TabIndex = 13;
+            this.textBoxButton4Duration.Text = "0";
+            this.textBoxButton4Duration.TextChanged += new System.EventHandler(this.uint32_0_to_max_TextChanged);
+            this.textBoxButton4Duration.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.onlyNumbers);
             // 
             // comboBoxButton3DurationUnit
             // 

@@ -647,12 +647,10 @@ namespace panel
 			commandsDurationUnit[3] = comboBoxCommand4DurationUnit;
 
 			// BOTONES DE MANDO SALIDAS
-			buttonsDuration[0] = comboBoxButton1Duration;
-			// buttonsDuration is a TextBox array, so these designer fields must be TextBox
-			// whatever their prefix.
-			buttonsDuration[1] = comboBoxButton2Duration;
-			buttonsDuration[2] = comboBoxButton3Duration;
-			buttonsDuration[3] = comboBoxButton4Duration;
+			buttonsDuration[0] = textBoxButton1Duration;
+			buttonsDuration[1] = textBoxButton2Duration;
+			buttonsDuration[2] = textBoxButton3Duration;
+			buttonsDuration[3] = textBoxButton4Duration;
 			buttonsDurationUnit[0] = comboBoxButton1DurationUnit;
 			buttonsDurationUnit[1] = comboBoxButton2DurationUnit;
 			buttonsDurationUnit[2] = comboBoxButton3DurationUnit;
