@@ -60,9 +60,9 @@ namespace panel
         /// </summary>
         private void zoneRelaysControlsInit(int zone, GroupBox groupbox, ComboBox[,] action, TextBox[,] duration, ComboBox[,] durationUnit)
         {
-            // Both y and x are vertical positions. y places labels and text boxes and x places
-            // combos, stepping 33 and 34 px, so row 3 has its label at 142 and its combos at 141.
-            for (int i = 0, y = 43, x = 39; i < relaysCount; i++)
+            // y places labels and text boxes and comboY places combos, stepping 33 and 34 px, so
+            // row 3 has its label at 142 and its combos at 141.
+            for (int i = 0, y = 43, comboY = 39; i < relaysCount; i++)
             {
                 Label label = new Label();
                 label.AutoSize = true;
@@ -80,7 +80,7 @@ namespace panel
                 // SelectedIndex is ever set.
                 action[zone, i].SelectedIndexChanged += new EventHandler(zoneRelayAction_SelectedIndexChanged);
                 action[zone, i].Width = 121;
-                action[zone, i].Location = new Point(92, x);
+                action[zone, i].Location = new Point(92, comboY);
                 groupbox.Controls.Add(action[zone, i]);
 
                 Label durationLabel = new Label();
@@ -105,11 +105,11 @@ namespace panel
                 durationUnit[zone, i].Items.Add("Horas");
                 durationUnit[zone, i].SelectedIndex = 0;
                 durationUnit[zone, i].Width = 85;
-                durationUnit[zone, i].Location = new Point(396, x);
+                durationUnit[zone, i].Location = new Point(396, comboY);
                 groupbox.Controls.Add(durationUnit[zone, i]);
 
                 y += 33;
-                x += 34;
+                comboY += 34;
             }
 
             // The default action is set only after the first loop, when every duration box of this
@@ -363,7 +363,7 @@ namespace panel
         /// </summary>
         private void partitionRelaysControlsInit(int partition, GroupBox groupbox, ComboBox[,] action, TextBox[,] duration, ComboBox[,] durationUnit)
         {
-            for (int i = 0, y = 51, x = 47; i < relaysCount; i++)
+            for (int i = 0, y = 51, comboY = 47; i < relaysCount; i++)
             {
                 Label label = new Label();
                 label.AutoSize = true;
@@ -378,7 +378,7 @@ namespace panel
                 action[partition, i].Items.Add("no se afecta");
                 action[partition, i].SelectedIndexChanged += new EventHandler(partitionRelayAction_SelectedIndexChanged);
                 action[partition, i].Width = 121;
-                action[partition, i].Location = new Point(72, x + 1);
+                action[partition, i].Location = new Point(72, comboY + 1);
                 groupbox.Controls.Add(action[partition, i]);
 
                 Label durationLabel = new Label();
@@ -401,11 +401,11 @@ namespace panel
                 durationUnit[partition, i].Items.Add("Horas");
                 durationUnit[partition, i].SelectedIndex = 0;
                 durationUnit[partition, i].Width = 85;
-                durationUnit[partition, i].Location = new Point(376, x);
+                durationUnit[partition, i].Location = new Point(376, comboY);
                 groupbox.Controls.Add(durationUnit[partition, i]);
 
                 y += 33;
-                x += 34;
+                comboY += 34;
             }
 
             // As in the zone version, the default "no se afecta" is applied only after all
@@ -426,7 +426,7 @@ namespace panel
         /// Builds the trigger settings of one wired zone: trigger mode, required pulse width and
         /// delay.
         /// </summary>
-        private void wiredZoneTriggerModeControlsInit(int zone, GroupBox groupbox, ComboBox[] TriggerMode, TextBox[] pulseWidth, ComboBox[] pulseWidthUnit, TextBox[] delay, ComboBox[] delayUnit)
+        private void wiredZoneTriggerModeControlsInit(int zone, GroupBox groupbox, ComboBox[] triggerMode, TextBox[] pulseWidth, ComboBox[] pulseWidthUnit, TextBox[] delay, ComboBox[] delayUnit)
         {
             Label label = new Label();
             label.AutoSize = true;
@@ -434,18 +434,18 @@ namespace panel
             label.Location = new Point(6, 45);
             groupbox.Controls.Add(label);
 
-            TriggerMode[zone] = new ComboBox();
-            TriggerMode[zone].DropDownStyle = ComboBoxStyle.DropDownList;
-            TriggerMode[zone].Items.Add("Positivo");
-            TriggerMode[zone].Items.Add("Negativo");
-            TriggerMode[zone].Items.Add("Cambio de estado");
-            TriggerMode[zone].Width = 110;
-            TriggerMode[zone].Location = new Point(122, 40);
+            triggerMode[zone] = new ComboBox();
+            triggerMode[zone].DropDownStyle = ComboBoxStyle.DropDownList;
+            triggerMode[zone].Items.Add("Positivo");
+            triggerMode[zone].Items.Add("Negativo");
+            triggerMode[zone].Items.Add("Cambio de estado");
+            triggerMode[zone].Width = 110;
+            triggerMode[zone].Location = new Point(122, 40);
             // The handler is attached before SelectedIndex = 0, so it runs once right here, before
             // pulseWidth[zone] and delay[zone] are created.
-            TriggerMode[zone].SelectedIndexChanged += new EventHandler(comboBoxWiredZoneTriggerMode_DropDown);
-            TriggerMode[zone].SelectedIndex = 0;
-            groupbox.Controls.Add(TriggerMode[zone]);
+            triggerMode[zone].SelectedIndexChanged += new EventHandler(comboBoxWiredZoneTriggerMode_SelectedIndexChanged);
+            triggerMode[zone].SelectedIndex = 0;
+            groupbox.Controls.Add(triggerMode[zone]);
 
             Label label3 = new Label();
             label3.AutoSize = true;

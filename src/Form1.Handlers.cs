@@ -107,7 +107,7 @@ namespace panel
             }
         }
 
-        private void comboBoxWiredZoneTriggerMode_DropDown(object sender, EventArgs e)
+        private void comboBoxWiredZoneTriggerMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             int i;
             ComboBox comboBox = (ComboBox)sender;
@@ -535,10 +535,10 @@ namespace panel
             int i;
 
             // Every dropped file is loaded, in the order given.
-            string[] picturePaths = (string[]) e.Data.GetData(DataFormats.FileDrop, false);
-            for (i = 0; i < picturePaths.Length; i++)
+            string[] filePaths = (string[]) e.Data.GetData(DataFormats.FileDrop, false);
+            for (i = 0; i < filePaths.Length; i++)
             {
-                getConfigFromFile(picturePaths[i]);
+                getConfigFromFile(filePaths[i]);
             }
         }
 

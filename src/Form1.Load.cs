@@ -668,9 +668,9 @@ namespace panel
 
 			// Element 0 is the program path, so a length of 2 means exactly one argument, taken as
 			// the file to load. Any other count is ignored.
-			string[] strings = Environment.GetCommandLineArgs();
-			if (strings.Length == 2)
-				getConfigFromFile(strings[1]);
+			string[] args = Environment.GetCommandLineArgs();
+			if (args.Length == 2)
+				getConfigFromFile(args[1]);
 		}
 		#endregion
 	}
