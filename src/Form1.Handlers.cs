@@ -58,12 +58,12 @@ namespace panel
 
         private void uint32_0_to_max_TextChanged(object sender, EventArgs e)
         {
-            textBoxNumRange((TextBox)sender, 0, 4294967295);
+            textBoxNumRange((TextBox)sender, 0, UInt32.MaxValue);
         }
 
         private void uint32_1_to_max_TextChanged(object sender, EventArgs e)
         {
-            textBoxNumRange((TextBox)sender, 1, 4294967295);
+            textBoxNumRange((TextBox)sender, 1, UInt32.MaxValue);
         }
 
         private void onlyNumbersAndPlus(object sender, KeyPressEventArgs e)
@@ -227,7 +227,7 @@ namespace panel
 
             for (i = 0; i < rfDevicesCount; i++)
             {
-                if (rfDeviceDel[i] == (Button)sender)
+                if (rfDeviceDel[i] == sender)
                 {
                     // Later rows are shifted up one place and the last row is cleared, so the list
                     // stays packed with no gaps.
@@ -312,7 +312,7 @@ namespace panel
                 // The file layout is two version bytes (5, 11), a UInt32 payload length of 8008,
                 // the payload, and then a text trailer.
                 bw.Write(new byte[]{5, 11});
-                bw.Write((UInt32)8008);
+                bw.Write((UInt32)imageSize);
                 bw.Write(saveControls());
                 bw.Write(("\r\n\r\nMIRILIX Tango " + 5 + "." + String.Format("{0:00}", 11) + "\r\n\r\nwww.panelvendor.example").ToCharArray());
                 bw.Close();
@@ -412,10 +412,9 @@ namespace panel
 
         private void buttonReadConfig_Click(object sender, EventArgs e)
         {
-            bool controlsLoaded = true;
             int i;
 
-	        byte[] controlsBuffer = new byte[8008];
+	        byte[] controlsBuffer = new byte[imageSize];
 	        byte[] dataToSend = new byte[1];
 
             dataToSend[0] = 2;
@@ -440,7 +439,7 @@ namespace panel
                 serialPort.Close();
 		        this.UseWaitCursor = false;
 		        // The completion message appears only when loadControls accepts the buffer.
-		        if (loadControls(controlsBuffer) == controlsLoaded)
+		        if (loadControls(controlsBuffer))
 			        MessageBox.Show(this, "\n          LECTURA COMPLETA          \n");
 	        }
         }
@@ -577,7 +576,7 @@ namespace panel
 	        // perms has one row more than the phonebook. Column 0 of each row enables or disables
 	        // columns 1 to 12.
 	        for (i = 0; i < phonebookSize + 1; i++){
-		        if (perms[i, 0] == (CheckBox)sender){
+		        if (perms[i, 0] == sender){
 			        if (perms[i, 0].Checked == true){
 				        for (j = 1; j < 13; j++)
 					        perms[i, j].Enabled = true;
@@ -589,7 +588,7 @@ namespace panel
 	        }
 	        // The extra last row also controls the password option. Any change to it unchecks that
 	        // option, and it stays enabled only while the row is checked.
-	        if ((CheckBox)sender == perms[phonebookSize, 0]){
+	        if (sender == perms[phonebookSize, 0]){
 		        if (perms[phonebookSize, 0].Checked == false){
                     checkBoxUsePassword.Checked = false;
 			        checkBoxUsePassword.Enabled = false;

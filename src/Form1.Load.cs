@@ -301,7 +301,6 @@ namespace panel
 				System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 				rfDeviceDel[i].BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
 				rfDeviceDel[i].BackgroundImageLayout = ImageLayout.Center;
-				rfDeviceDel[i].Enabled = false;
 				panelRfDevices.Controls.Add(rfDeviceDel[i]);
 			}
 			panelRfDevices.ResumeLayout();
