@@ -1,9 +1,6 @@
 using System;
-using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Xml.Serialization;
 
 namespace panel
 {

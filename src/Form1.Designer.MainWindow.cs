@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Collections.Generic;
-using System.IO.Ports;
-using System.Net.NetworkInformation;
 
 namespace panel
 {

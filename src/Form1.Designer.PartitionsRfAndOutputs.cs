@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Timers;
 
 namespace panel
 {
