@@ -400,7 +400,7 @@ namespace panel
                     MessageBox.Show(this, "\n           VERSIÓN NO COMPATIBLE           \n");
                     return false;
                 }
-                textBoxVersion.Text = readid[0] + "." + String.Format("{0:00}", 11) + "." + readid[2];
+                textBoxVersion.Text = readid[0] + "." + String.Format("{0:00}", readid[1]) + "." + readid[2];
                 return true;
             }catch(TimeoutException){
                 serialPort.Close();
